@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class ExcellentScore : MonoBehaviour
+{
+    private Text score;
+    public static int scoreValue = 0;
+
+    void Start()
+    {
+        score = GetComponent<Text>();
+    }
+
+
+
+    void Update()
+    {
+        score.text = "ExcellentScore: " + scoreValue;
+    }
+
+
+}
