@@ -41,6 +41,7 @@ public class Ads : MonoBehaviour
         if(Advertisement.IsReady(zone))
         {
             Advertisement.Show(zone, options);
+            StartCoroutine(WaitForAd());
         }
     }
 

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class ScoreScript : MonoBehaviour
+{
+    private Text score;
+    public static int scoreValue = 0;
+
+    void Start()
+    {
+        score = GetComponent<Text>();
+    }
+
+    void Update()
+    {
+        score.text = "ScoreScript: " + scoreValue;
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class twentypointscore : MonoBehaviour
+{
+    private Text score;
+    public static int scoreValue = 0;
+
+    void Start()
+    {
+        score = GetComponent<Text>();
+    }
+
+    void Update()
+    {
+        score.text = "twentypointscore: " + scoreValue;
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Google Mobile Ads: where a banner stands.
+namespace GoogleMobileAds.Api
+{
+    public enum AdPosition
+    {
+        Top
+    }
+}
