@@ -70,6 +70,8 @@ public class JobTests : GameTest
         Assert.Equal(3, EnemyScore.scoreValue);
         Assert.Equal(30, Script<Timers4>().timeLeft);
         Assert.False(On("HJB3") || On("Timer3") || On("Ball3"));
+        Run("frames 1");
+        Assert.Equal("HitScore: 1", Text("HitScore"));
     }
 
     [Fact]
