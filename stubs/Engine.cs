@@ -126,7 +126,7 @@ namespace UnityEngine
         /// <summary>
         /// Calls the script's method of that name, if it has one, and logs what the method throws.
         /// </summary>
-        public static bool Send(MonoBehaviour script, string name, params object[] args)
+        internal static bool Send(MonoBehaviour script, string name, params object[] args)
         {
             MethodInfo method = script.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (method == null)
