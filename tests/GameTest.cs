@@ -69,6 +69,11 @@ public abstract class GameTest
         return world.Find(name).GetComponent<Text>().text;
     }
 
+    protected float Fill(string name)
+    {
+        return world.Find(name).GetComponent<Image>().fillAmount;
+    }
+
     protected float Velocity(string name)
     {
         return world.Find(name).GetComponent<Rigidbody2D>().velocity.y;

@@ -34,12 +34,12 @@ public class JobTests : GameTest
     {
         Off("blockage");
         Run("frames 1", "call HighJumpButton OnPointerDown", "frames 6");
-        Assert.Equal(0.1f, world.Find("Red").GetComponent<UnityEngine.UI.Image>().fillAmount, 4);
+        Assert.Equal(0.1f, Fill("Red"), 4);
         Run("call HighJumpButton OnPointerUp");
         Assert.False(On("barrier"));
         Assert.True(On("blockage"));
         Assert.Equal(40, Velocity("Cat"), 3);
-        Assert.Equal(0, world.Find("Red").GetComponent<UnityEngine.UI.Image>().fillAmount);
+        Assert.Equal(0, Fill("Red"));
         Run("call HighJumpButton2 OnPointerDown", "frames 2", "call HighJumpButton2 OnPointerUp");
         Run("call HighJumpButton3 OnPointerDown", "frames 2", "call HighJumpButton3 OnPointerUp");
         Assert.Equal(40, Velocity("Cat2"), 3);
@@ -211,7 +211,7 @@ public class JobTests : GameTest
         world.Find("Ball2").transform.position = new Vector3(5, 5, 0);
         world.Find("Ball3").transform.position = new Vector3(5, 5, 0);
         Run("touch CenterBall2 Ball2", "touch CenterBall3 Ball3");
-        Assert.Equal(0, world.Find("Red").GetComponent<UnityEngine.UI.Image>().fillAmount);
+        Assert.Equal(0, Fill("Red"));
         Assert.Equal(new Vector3(0, -268, 0), world.Find("Ball2").transform.position);
         Assert.Equal(new Vector3(0, -268, 0), world.Find("Ball3").transform.position);
         Assert.False(On("CT") || On("Barrier3") || On("Blockage"));
