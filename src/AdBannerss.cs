@@ -14,8 +14,13 @@ public class AdBannerss : MonoBehaviour
     {
         string adUnitId = "ca-app-pub-0000000000000000/0000000000";
         // Smart banner pinned to the top; the request carries no targeting or extras.
-        BannerView bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
+        bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
+    }
+
+    public void OnDestroy()
+    {
+        bannerView.Destroy();
     }
 }

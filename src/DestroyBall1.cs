@@ -48,7 +48,7 @@ public class DestroyBall1 : MonoBehaviour
             Ball1.SetActive(false);
             EnemyScore.scoreValue++;
             Tryagain.SetActive(true);
-            // While this stays 1, SpawnerHit spawns every frame.
+            // While this stays 1, SpawnerHit spawns every spawnTime.
             HitScore.scoreValue = 1;
             Blockage.SetActive(true);
             NiceScore.scoreValue = 0;

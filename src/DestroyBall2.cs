@@ -45,7 +45,7 @@ public class DestroyBall2 : MonoBehaviour
             Ball2.SetActive(false);
             EnemyScore.scoreValue++;
             Tryagain.SetActive(true);
-            // While this stays 1, SpawnerHit spawns every frame.
+            // While this stays 1, SpawnerHit spawns every spawnTime.
             HitScore.scoreValue = 1;
             Blockage.SetActive(true);
             NiceScore.scoreValue = 0;

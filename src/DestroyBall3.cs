@@ -37,7 +37,7 @@ public class DestroyBall3 : MonoBehaviour {
 			Ball3.SetActive (false);
 			EnemyScore.scoreValue++;
 			Tryagain.SetActive (true);
-			// While this stays 1, SpawnerHit spawns every frame.
+			// While this stays 1, SpawnerHit spawns every spawnTime.
 			HitScore.scoreValue = 1;
 			Blockage.SetActive (true);
 			NiceScore.scoreValue = 0;

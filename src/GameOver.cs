@@ -36,7 +36,7 @@ public class GameOver : MonoBehaviour
             NiceScore.scoreValue = 0;
             GJScore.scoreValue = 0;
             gameover.SetActive(true);
-            // Zero stops SpawnerHit's per-frame spawning.
+            // Zero stops SpawnerHit's spawning.
             HitScore.scoreValue = 0;
             GJScore.scoreValue = 0;
             ExcellentScore.scoreValue = 0;

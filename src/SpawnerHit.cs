@@ -14,10 +14,10 @@ public class SpawnerHit : MonoBehaviour
         InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
     }
 
-    void Update()
+    void SpawnSpawner3g()
     {
 
-        // Spawns every frame while HitScore is 1. GameOver sets it to 0.
+        // Spawns every spawnTime while HitScore is 1. GameOver sets it to 0.
         if (HitScore.scoreValue == 1)
         {
             int SpawnIndex = Random.Range(0, SpawnPoints.Length);

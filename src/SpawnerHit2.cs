@@ -13,10 +13,10 @@ public class SpawnerHit2 : MonoBehaviour
         InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
     }
 
-    void Update()
+    void SpawnSpawner3g()
     {
         
-        // Spawns every frame while GJScore is exactly 2, the value that shows the banner.
+        // Spawns every spawnTime while GJScore is exactly 2, the value that shows the banner.
         if (GJScore.scoreValue == 2)
         {
             int SpawnIndex = Random.Range(0, SpawnPoints.Length);

@@ -13,11 +13,11 @@ public class SpawnerHit3 : MonoBehaviour
         InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
     }
 
-    void Update()
+    void SpawnSpawner3g()
     {
 
-        // Spawns every frame while ExcellentScore is exactly 3. ExceTOTwo ends this by setting it
-        // to 2.
+        // Spawns every spawnTime while ExcellentScore is exactly 3. ExceTOTwo ends this by setting
+        // it to 2.
         if (ExcellentScore.scoreValue == 3)
         {
             int SpawnIndex = Random.Range(0, SpawnPoints.Length);

@@ -27,6 +27,8 @@ public class JobTests : GameTest
     {
         Run("frames 1");
         Assert.Contains("smart banner for ca-app-pub-0000000000000000/0000000000 requested at the Top", Log);
+        Run("call AdBannerss OnDestroy");
+        Assert.Contains("smart banner for ca-app-pub-0000000000000000/0000000000 destroyed", Log);
     }
 
     [Fact]
@@ -120,30 +122,34 @@ public class JobTests : GameTest
         Assert.False(On("nice"));
         Assert.Equal(0, NiceScore.scoreValue);
         Assert.Equal(1, tenpointscore.scoreValue);
-        Assert.Equal(2, Clones());
-        Run("set ExcellentScore.scoreValue 3", "frames 2");
+        Assert.Equal(0, Clones());
+        Run("frames 98");
+        Assert.Equal(1, Clones());
+        Run("set ExcellentScore.scoreValue 3", "frames 100");
         Assert.True(On("excellent"));
         Assert.False(On("goodJob") || On("nice"));
         Assert.Equal(0, NiceScore.scoreValue + GJScore.scoreValue);
         Assert.Equal(1, twentypointscore.scoreValue);
-        Assert.Equal(4, Clones());
-        Run("touch ExceTOTwo Hit3", "touch DestroyEXCE Hit3", "frames 1");
+        Assert.Equal(2, Clones());
+        Run("touch ExceTOTwo Hit3", "touch DestroyEXCE Hit3", "frames 100");
         Assert.Equal(2, ExcellentScore.scoreValue);
         Assert.False(On("Exce"));
         Assert.Null(world.Find("Hit3"));
-        Assert.Equal(4, Clones());
+        Assert.Equal(2, Clones());
     }
 
     [Fact]
     public void MissSpawnsAtSpawnPointsUntilGameOver()
     {
-        Run("set TimeBall1.scoreValue 1", "frames 1", "touch DestroyBall1 Ball1", "frames 3");
-        Assert.Equal(3, Clones());
+        Run("set TimeBall1.scoreValue 1", "frames 1", "touch DestroyBall1 Ball1", "frames 80");
+        Assert.Equal(0, Clones());
+        Run("frames 60");
+        Assert.Equal(1, Clones());
         GameObject copy = world.Find("rounddebris(Clone)");
         Assert.Contains(Engine.objects, o => o.name.StartsWith("SpawnerHitPoint") && o.transform.position.Equals(copy.transform.position));
         Run("set EnemyScore.scoreValue 4", "frames 1");
         int spawned = Clones();
-        Run("frames 3");
+        Run("frames 100");
         Assert.Equal(spawned, Clones());
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for Google Mobile Ads: no ad service is reached; a banner request is only printed.
+// Stand-in for Google Mobile Ads: no ad service is reached; a banner request and its removal are only printed.
 namespace GoogleMobileAds.Api
 {
     public class BannerView
@@ -17,6 +17,11 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request)
         {
             System.Console.WriteLine("BannerView: " + adSize + " banner for " + adUnitId + " requested at the " + position);
+        }
+
+        public void Destroy()
+        {
+            System.Console.WriteLine("BannerView: " + adSize + " banner for " + adUnitId + " destroyed");
         }
     }
 }
