@@ -10,7 +10,7 @@ public class SpawnerBlocks2 : MonoBehaviour
     // Use this for initialization
     void Start ()
     {
-        InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
+        InvokeRepeating("Spawn", spawnTime, spawnTime);
 	}
 
     void Update()

@@ -11,10 +11,10 @@ public class SpawnerHit : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
+        InvokeRepeating("Spawn", spawnTime, spawnTime);
     }
 
-    void SpawnSpawner3g()
+    void Spawn()
     {
 
         // Spawns every spawnTime while HitScore is 1. GameOver sets it to 0.

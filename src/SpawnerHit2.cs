@@ -10,10 +10,10 @@ public class SpawnerHit2 : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
+        InvokeRepeating("Spawn", spawnTime, spawnTime);
     }
 
-    void SpawnSpawner3g()
+    void Spawn()
     {
         
         // Spawns every spawnTime while GJScore is exactly 2, the value that shows the banner.

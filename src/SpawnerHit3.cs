@@ -10,10 +10,10 @@ public class SpawnerHit3 : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        InvokeRepeating("SpawnSpawner3g", spawnTime, spawnTime);
+        InvokeRepeating("Spawn", spawnTime, spawnTime);
     }
 
-    void SpawnSpawner3g()
+    void Spawn()
     {
 
         // Spawns every spawnTime while ExcellentScore is exactly 3. ExceTOTwo ends this by setting
