@@ -16,12 +16,12 @@ public class HighJumpButton : MonoBehaviour
 
     void Start()
     {
-        Red.fillAmount = (0);
+        Red.fillAmount = 0;
     }
 
     public void OnPointerDown()
     {
-        Red.fillAmount = (0);
+        Red.fillAmount = 0;
         // Started by name so the string-based StopCoroutine on release can match it.
         StartCoroutine("StartCounting");
         Time.timeScale = 1.0f;
@@ -41,7 +41,7 @@ public class HighJumpButton : MonoBehaviour
             Cat.DoJump(2000);
         else
             Cat.DoJump(holdTime * 4000);
-        Red.fillAmount = (0);
+        Red.fillAmount = 0;
     }
 
     private IEnumerator StartCounting()
